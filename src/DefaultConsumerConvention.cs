@@ -1,6 +1,6 @@
 using MassTransit.Clients;
 using MassTransit.Configuration;
-using MassTransit.Internals.Extensions;
+using MassTransit.Internals;
 using MassTransit.Serialization;
 using MassTransit.Serialization.JsonConverters;
 using MassTransit.Topology;

@@ -1,0 +1,6 @@
+namespace Zennovik.Core.Component
+{
+    public class ChildState
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zennovik.Core.Domain.Models
+{
+    public enum NodeType
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zennovik.Core.Domain.Entities.StateManagement
+{
+    public enum StateCode
+    {
+    }
+
+    public class ActivityVariableCommonDto
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zennovik.Core.Component.Services
+{
+    public class Node
+    {
+    }
+
+    public class ChainDag
+    {
+    }
+}
