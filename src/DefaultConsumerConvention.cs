@@ -20,7 +20,7 @@ namespace Zennovik.Core.Component
             where T : class
         {
             // A new convention instance is created on each call, one per message type T.
-            return new Default.Consumer.DefualtConsumerMessageConvention<T>();
+            return new Default.Consumer.DefaultConsumerMessageConvention<T>();
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Zennovik.Core.Component.Default.Consumer
     /// <summary>
     /// Gives T one message type for each IHandler&lt;TMessage&gt; that it implements.
     /// </summary>
-    public class DefualtConsumerMessageConvention<T> : IConsumerMessageConvention
+    public class DefaultConsumerMessageConvention<T> : IConsumerMessageConvention
         where T : class
     {
         public IEnumerable<IMessageInterfaceType> GetMessageTypes()
