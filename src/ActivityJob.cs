@@ -23,9 +23,8 @@ public class ActivityJob : IJob
 
     public async Task Execute(IJobExecutionContext context)
     {
-        // Requires an "ActivityData" string in the merged job data map; the cast assumes the map
-        // is a StringKeyDirtyFlagMap, and a missing key leaves data null.
-        var data = ((Quartz.Util.StringKeyDirtyFlagMap)context.MergedJobDataMap).GetString("ActivityData").Deserialize<SagaNode>(ignoreCase: true);
+        // Requires an "ActivityData" string in the merged job data map; a missing key leaves data null.
+        var data = context.MergedJobDataMap.GetString("ActivityData").Deserialize<SagaNode>(ignoreCase: true);
         // Header line for the tab-separated values logged next.
         _logger.LogInformation(" ActivityId \t ActivityState \t AutoRun \t CorrelationId ");
 
