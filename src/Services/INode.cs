@@ -11,9 +11,9 @@ namespace Zennovik.Core.Component.Services
     /// </summary>
     public interface INode : INode<IKey>, ICriticalPath, IBasicCriticalPath, ITimeDuration, ITime, IDurationCriticalPath, IJsonEntity, IJsonEntityType, IProposerConsentPath, IObjectConsentPath, ITransactionConsentPath, INavigationAccessPath
     {
-        ICollection<Guid> Dependencies { get; set; }
+        new ICollection<Guid> Dependencies { get; set; }
 
-        ICollection<INode> Children { get; set; }
+        new ICollection<INode> Children { get; set; }
     }
 
     public interface INode<T> : ICriticalPath, IBasicCriticalPath, ITimeDuration, ITime, IDurationCriticalPath, IJsonEntity, IJsonEntityType, IProposerConsentPath, IObjectConsentPath, ITransactionConsentPath, INavigationAccessPath
